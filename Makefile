@@ -1,0 +1,2 @@
+SaveAnywhere.exe: src/*.cs stubs/*.cs
+	mcs -r:System.Windows.Forms -out:$@ $^
