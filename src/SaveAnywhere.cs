@@ -10,7 +10,7 @@ public class SaveAnywhere : GTA.Script
 
     public SaveAnywhere()
     {
-        KeyDown += KeyDown_D;
+        KeyDown += OnKeyDown;
         // Writes the default key only when no settings file exists, so a key the player already
         // set is never overwritten.
         if (!System.IO.File.Exists(Settings.Filename))
@@ -23,7 +23,7 @@ public class SaveAnywhere : GTA.Script
         SaveKey = Settings.GetValueKey("SAVEKEY", System.Windows.Forms.Keys.F10);
     }
 
-    private void KeyDown_D(object sender, GTA.KeyEventArgs e)
+    private void OnKeyDown(object sender, GTA.KeyEventArgs e)
     {
         if (e.Key == SaveKey)
         {
